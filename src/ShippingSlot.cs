@@ -1,5 +1,4 @@
 using System;
-using Melreza.WebStore.Entities;
 
 namespace Melreza.WebStore.Compatibility.Entities
 {
