@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Melreza.WebStore.Compatibility.Entities;
 using Xunit;
 
 namespace Melreza.WebStore.Compatibility.Entities.Tests

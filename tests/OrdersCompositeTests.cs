@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Melreza.WebStore.Compatibility.Entities;
 using Melreza.WebStore.Compatibility.Entities.Composite;
 using Xunit;
 
