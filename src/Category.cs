@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-
-using System;
-using System.Collections.Generic;
 using Melreza.WebStore.Compatibility.Entities.Interfaces;
 
 namespace Melreza.WebStore.Compatibility.Entities
