@@ -30,9 +30,6 @@ namespace Melreza.WebStore.Compatibility.Entities
             Order = 3
         }
 
-        /// <summary>
-        /// The rate table's basis is given by Mode; null means no mode was set.
-        /// </summary>
         public Guid ShippingRateId { get; set; }
 
         public Guid CarrierId { get; set; }
@@ -56,6 +53,9 @@ namespace Melreza.WebStore.Compatibility.Entities
         /// </summary>
         public Guid? Currency { get; set; }
 
+        /// <summary>
+        /// The rate table's basis is given by Mode; null means no mode was set.
+        /// </summary>
         public ShippingMode? Mode { get; set; }
     }
 }
